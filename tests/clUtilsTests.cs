@@ -1,0 +1,13 @@
+using Xunit;
+
+namespace BradeVex
+{
+    public class clUtilsTests
+    {
+        [Fact]
+        public void ConnectString()
+        {
+            Assert.NotEmpty(clUtils.ConnectString());
+        }
+    }
+}
